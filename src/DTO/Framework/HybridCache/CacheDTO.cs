@@ -1,0 +1,169 @@
+using System.Buffers;
+using System.Text;
+using PelmeVan.DTO.Framework.Login;
+using PelmeVan.DTO.Framework.Criteria;
+using System;
+
+namespace PelmeVan.DTO.Framework.HybridCache
+{
+    /// <summary>
+    /// Carries the values that make up a cache key. Every id defaults to -1, which means the id is
+    /// not part of the scope.
+    /// </summary>
+    public class CacheDTO
+    {
+        public int ServerId { get; set; } = -1;
+
+        public int ClientId { get; set; } = -1;
+
+        public int ServerConfigId { get; set; } = -1;
+
+        public int UserId { get; set; } = -1;
+
+        public int RoleId { get; set; } = -1;
+
+        public int LoginEventLogId { get; set; } = -1;
+
+        public int ObjectId { get; set; } = -1;
+
+        public int ObjectTypeId { get; set; } = -1;
+
+        public string SourceData { get; set; } = string.Empty;
+    }
+
+
+    /// <summary>
+    /// Builds cache keys whose scope depends on the caching level.
+    /// </summary>
+    public static class CacheKeyGenerator
+    {
+        /// <summary>
+        /// Level 0 returns the literal "Null". Levels 2 to 6 read LoginDTO, so a null LoginDTO
+        /// throws at those levels. CriteriaDTO is not read.
+        /// </summary>
+        public static string KeyGeneration(int ObjectId, int ObjectTypeId, int CachingKeyLevel, string SourceData, LoginDTO LoginDTO, CriteriaDTO CriteriaDTO = null)
+        {
+            var cacheDTO = new CacheDTO();
+
+            try
+            {
+                // Returns before anything else runs, so ObjectId and SourceData do not affect a
+                // level-0 key.
+                if (CachingKeyLevel == 0) { return "Null"; }
+                // Setting these to -1 repeats the defaults. Any level outside 0 to 6 also leaves
+                // every id at -1, so its key matches a level-1 key.
+                if (CachingKeyLevel == 1)
+                {
+                    cacheDTO.ServerId = -1;
+                    cacheDTO.ClientId = -1;
+                    cacheDTO.ServerConfigId = -1;
+                    cacheDTO.UserId = -1;
+                    cacheDTO.RoleId = -1;
+                    cacheDTO.LoginEventLogId = -1;
+                }
+
+                if (CachingKeyLevel == 2)
+                {
+                    cacheDTO.ServerId = LoginDTO.ServerId;
+                }
+
+                if (CachingKeyLevel == 3)
+                {
+                    cacheDTO.ServerId = LoginDTO.ServerId;
+                    cacheDTO.ServerConfigId = LoginDTO.ServerConfigId;
+                    cacheDTO.ClientId = LoginDTO.ClientId;
+                }
+
+                // Levels 4 and 5 differ only by UserId.
+                if (CachingKeyLevel == 4)
+                {
+                    cacheDTO.ServerId = LoginDTO.ServerId;
+                    cacheDTO.ClientId = LoginDTO.ClientId;
+                    cacheDTO.ServerConfigId = LoginDTO.ServerConfigId;
+                    cacheDTO.RoleId = LoginDTO.RoleId;
+                }
+
+                if (CachingKeyLevel == 5)
+                {
+                    cacheDTO.ServerId = LoginDTO.ServerId;
+                    cacheDTO.ClientId = LoginDTO.ClientId;
+                    cacheDTO.ServerConfigId = LoginDTO.ServerConfigId;
+                    cacheDTO.UserId = LoginDTO.UserId;
+                    cacheDTO.RoleId = LoginDTO.RoleId;
+                }
+
+                // Session scope keeps only LoginEventLogId, so ServerId and the other ids stay -1.
+                if (CachingKeyLevel == 6)
+                {
+                    cacheDTO.LoginEventLogId = LoginDTO.LoginEventLogId;
+                }
+
+                // These three fields are set at every level above 0.
+                cacheDTO.ObjectId = ObjectId;
+                cacheDTO.ObjectTypeId = ObjectTypeId;
+                cacheDTO.SourceData = SourceData;
+
+                return GenerateKey(cacheDTO);
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
+        /// <summary>
+        /// Writes the fields back to back, with no separator, into a 256-character string. Any
+        /// unused tail stays as '\0' characters. Example: ObjectId 12, ObjectTypeId 3, level 1 and
+        /// SourceData "abc" give "123-1-1-1-1-1abc" followed by padding. If the text needs more
+        /// than 256 characters, CopyTo throws ArgumentException.
+        /// </summary>
+        private static string GenerateKey(CacheDTO dto)
+        {
+            return string.Create(256, dto, static (span, value) =>
+            {
+                var localEncoding = Encoding.UTF8;
+                string converted;
+
+                // Token 1 - ObjectId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ObjectId.ToString()));
+                // Each token is copied and the span is then advanced past it, so the order of the
+                // blocks is the order of the key.
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 2 - ObjectTypeId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ObjectTypeId.ToString()));
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 6 - UserId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.UserId.ToString()));
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 7 - RoleId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.RoleId.ToString()));
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 8 - ServerId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerId.ToString()));
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 9 - LoginEventLogId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.LoginEventLogId.ToString()));
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 10 - ServerConfigId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerConfigId.ToString()));
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 11 - SourceData
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.SourceData));
+                converted.AsSpan().CopyTo(span);
+            });
+        }
+    }
+}
