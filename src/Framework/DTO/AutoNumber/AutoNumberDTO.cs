@@ -1,4 +1,3 @@
-using PelmeVan.FrameWork.StaticFunctions;
 
 namespace PelmeVan.FrameWork.DTO.AutoNumber
 {

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using PelmeVan.FrameWork.StaticFunctions;
 using Newtonsoft.Json;
 
 namespace PelmeVan.FrameWork.DTO.CommonConfig

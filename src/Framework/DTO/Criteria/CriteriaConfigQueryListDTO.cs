@@ -1,5 +1,4 @@
 using System;
-using PelmeVan.FrameWork.StaticFunctions;
 namespace PelmeVan.FrameWork.DTO.Criteria 
 {
 /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using PelmeVan.FrameWork.StaticFunctions;
 namespace PelmeVan.FrameWork.DTO.Criteria 
 {
 /// <summary>

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using PelmeVan.FrameWork.StaticFunctions;
-using PelmeVan.FrameWork.Framework;
 using PelmeVan.FrameWork.DTO.Criteria;
 
 	namespace PelmeVan.FrameWork.DTO.Criteria
