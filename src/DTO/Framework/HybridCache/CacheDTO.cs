@@ -113,7 +113,7 @@ namespace PelmeVan.DTO.Framework.HybridCache
         /// <summary>
         /// Writes the fields back to back, with no separator, into a 256-character string. Any
         /// unused tail stays as '\0' characters. Example: ObjectId 12, ObjectTypeId 3, level 1 and
-        /// SourceData "abc" give "123-1-1-1-1-1abc" followed by padding. If the text needs more
+        /// SourceData "abc" give "123-1-1-1-1-1-1abc" followed by padding. If the text needs more
         /// than 256 characters, CopyTo throws ArgumentException.
         /// </summary>
         private static string GenerateKey(CacheDTO dto)
@@ -132,6 +132,11 @@ namespace PelmeVan.DTO.Framework.HybridCache
 
                 // Token 2 - ObjectTypeId
                 converted = localEncoding.GetString(localEncoding.GetBytes(value.ObjectTypeId.ToString()));
+                converted.AsSpan().CopyTo(span);
+                span = span.Slice(converted.Length);
+
+                // Token 3 - ClientId
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ClientId.ToString()));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 

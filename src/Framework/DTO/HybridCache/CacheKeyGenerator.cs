@@ -82,8 +82,8 @@ namespace PelmeVan.Framework.DTO.HybridCache
                 {
                     cacheDTO.ServerId = LoginDTO.ServerId;
                     cacheDTO.ServerConfigId = LoginDTO.ServerConfigId;
-                    // ServerConfigId is copied here and in the role and user levels, but ClientId
-                    // is not one of the parts written into the final key.
+                    // ClientId is copied here and in the role and user levels, and is written
+                    // into the key right after the object type.
                     cacheDTO.ClientId = LoginDTO.ClientId;
                 }
                 else if (CachingKeyLevel == Convert.ToInt32(KeyLevel.RoleKeyLevel))
@@ -140,12 +140,16 @@ namespace PelmeVan.Framework.DTO.HybridCache
                 part = utf8.GetString(utf8.GetBytes(value.ObjectId.ToString()));
                 part.AsSpan().CopyTo(span);
                 // Advancing the span after each copy makes the next part start right after the
-                // previous one. The write order is object, type, user, role, server, login event
-                // log, server config, then source data. Reordering these lines changes every
+                // previous one. The write order is object, type, client, user, role, server, login
+                // event log, server config, then source data. Reordering these lines changes every
                 // generated key.
                 span = span.Slice(part.Length);
 
                 part = utf8.GetString(utf8.GetBytes(value.ObjectTypeId.ToString()));
+                part.AsSpan().CopyTo(span);
+                span = span.Slice(part.Length);
+
+                part = utf8.GetString(utf8.GetBytes(value.ClientId.ToString()));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 
