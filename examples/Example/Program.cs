@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using PelmeVan.DTO.Framework.CommonConfig;
+using PelmeVan.DTO.Framework.Logging;
 using PelmeVan.DTO.Framework.Login;
 using PelmeVan.Framework.DTO.HybridCache;
 using PelmeVan.GB5Exception;
@@ -10,7 +11,7 @@ namespace Example
 {
     /// <summary>
     /// Shows a caller using the framework: a user-level cache key, the client-database settings
-    /// file and the not-found error.
+    /// file, the not-found error and a log write.
     /// </summary>
     public static class Program
     {
@@ -41,6 +42,12 @@ namespace Example
             {
                 Console.WriteLine("Caught: " + ex.Message + " (" + ex.InnerException.Message + ")");
             }
+
+            LoggingDTO log = new LoggingDTO();
+            log.FileName = "example.log";
+            log.IsOverWrite = true;
+            log.Write("Example finished.", LogLevel.Information, login);
+            Console.Write("Log file: " + File.ReadAllText("example.log"));
         }
     }
 }

@@ -1,6 +1,7 @@
 using PelmeVan.DTO.Framework.Enum;
 using PelmeVan.DTO.Framework.Login;
 using System;
+using System.IO;
 
 namespace PelmeVan.DTO.Framework.Logging
 {
@@ -67,11 +68,21 @@ namespace PelmeVan.DTO.Framework.Logging
         }
 
         /// <summary>
-        /// The body is empty, so a call has no effect and leaves the properties unchanged.
+        /// Writes the time, level, user code and message as one line to FileName in FolderPath:
+        /// appended, or replacing the file's content when IsOverWrite is set.
         /// </summary>
         public void Write(string Message, PelmeVan.DTO.Framework.Enum.FrameworkEnumDTO.LogLevel LogLevel, PelmeVan.DTO.Framework.Login.LoginDTO LoginDTO)
         {
-
+            this.LogText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + LogLevel + " " + LoginDTO.UserCode + " " + Message;
+            string path = Path.Combine(this.FolderPath, this.FileName);
+            if (this.IsOverWrite)
+            {
+                File.WriteAllText(path, this.LogText + Environment.NewLine);
+            }
+            else
+            {
+                File.AppendAllText(path, this.LogText + Environment.NewLine);
+            }
         }
         #endregion
     }

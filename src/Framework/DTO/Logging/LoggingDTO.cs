@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+
 namespace PelmeVan.Framework.DTO.Logging
 {
     /// <summary>
@@ -59,6 +62,22 @@ namespace PelmeVan.Framework.DTO.Logging
             get { return parentfoldername; }
             set { parentfoldername = value; }
         }
-        public void Write(string Message, PelmeVan.DTO.Framework.Enum.FrameworkEnumDTO.LogLevel LogLevel, PelmeVan.DTO.Framework.Login.LoginDTO LoginDTO) { }
+        /// <summary>
+        /// Writes the time, level, user code and message as one line to FileName in FolderPath:
+        /// appended, or replacing the file's content when IsOverWrite is set.
+        /// </summary>
+        public void Write(string Message, PelmeVan.DTO.Framework.Enum.FrameworkEnumDTO.LogLevel LogLevel, PelmeVan.DTO.Framework.Login.LoginDTO LoginDTO)
+        {
+            LogText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + LogLevel + " " + LoginDTO.UserCode + " " + Message;
+            string path = Path.Combine(FolderPath, FileName);
+            if (IsOverWrite)
+            {
+                File.WriteAllText(path, LogText + Environment.NewLine);
+            }
+            else
+            {
+                File.AppendAllText(path, LogText + Environment.NewLine);
+            }
+        }
     }
 }
