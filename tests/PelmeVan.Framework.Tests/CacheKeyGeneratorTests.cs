@@ -41,29 +41,33 @@ namespace PelmeVan.Framework.Tests
             string key = NewGenerator.KeyGeneration(100, 9, 5, "orders", Login(7));
 
             // object, type, client, user, role, server, login event log, server config, source
-            Assert.Equal("100" + "9" + "7" + "11" + "4" + "2" + "-1" + "3" + "orders", key.TrimEnd('\0'));
+            Assert.Equal("100|9|7|11|4|2|-1|3|orders", key.TrimEnd('\0'));
             Assert.Equal(256, key.Length);
             Assert.EndsWith("\0", key);
         }
 
         [Fact]
-        public void ClientLevelKeys_OfTwoClients_Differ()
+        public void Keys_OfTwoClients_OrOfIdsWithTheSameDigits_Differ()
         {
+            LoginDTO user1Role14 = Login(7);
+            user1Role14.UserId = 1;
+            user1Role14.RoleId = 14;
             foreach (var generate in Generators)
             {
                 Assert.NotEqual(generate(3, "orders", Login(7)), generate(3, "orders", Login(8)));
+                Assert.NotEqual(generate(5, "orders", Login(7)), generate(5, "orders", user1Role14));
             }
         }
 
         [Fact]
-        public void LevelRules_NoKey_NullLogin_AndTooLongSource()
+        public void LevelRules_NoKey_NullLogin_AndLongSource()
         {
             foreach (var generate in Generators)
             {
                 Assert.Equal("Null", generate(0, "orders", null));
-                Assert.StartsWith("1009-1", generate(1, "orders", null));
+                Assert.StartsWith("100|9|-1|", generate(1, "orders", null));
                 Assert.Throws<NullReferenceException>(() => generate(2, "orders", null));
-                Assert.Throws<ArgumentException>(() => generate(1, new string('x', 256), Login(7)));
+                Assert.EndsWith("|" + new string('x', 256), generate(1, new string('x', 256), Login(7)));
             }
         }
     }

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -27,6 +28,9 @@ namespace PelmeVan.Framework.Tests
             JObject saved = JObject.Parse(File.ReadAllText(FilePath));
             Assert.Equal("Oracle", (string)saved["DataBaseType"]);
             Assert.Equal("db2", (string)saved["ServerName"]);
+
+            AssertFailedSaveThrows(OldDataBase.Instance.SaveToJson);
+            Assert.Equal("Oracle", OldDataBase.Instance.DataBaseType);
         }
 
         [Fact]
@@ -41,6 +45,27 @@ namespace PelmeVan.Framework.Tests
             JObject saved = JObject.Parse(File.ReadAllText(FilePath));
             Assert.Equal("SQL", (string)saved["DataBaseType"]);
             Assert.Equal("db3", (string)saved["ServerName"]);
+
+            NewDataBase.Instance.DataBaseType = "Oracle";
+            AssertFailedSaveThrows(NewDataBase.Instance.SaveToJson);
+            Assert.Equal("Oracle", NewDataBase.Instance.DataBaseType);
+        }
+
+        /// <summary>
+        /// A folder in place of the settings file makes the write fail.
+        /// </summary>
+        private static void AssertFailedSaveThrows(Action save)
+        {
+            File.Delete(FilePath);
+            Directory.CreateDirectory(FilePath);
+            try
+            {
+                Assert.Throws<UnauthorizedAccessException>(save);
+            }
+            finally
+            {
+                Directory.Delete(FilePath);
+            }
         }
     }
 }

@@ -63,9 +63,8 @@ namespace PelmeVan.DTO.Framework.CommonConfig
             }
             catch (Exception ex)
             {
-                // A failed write changes the in-memory DataBaseType to "SQL", which a later call
-                // then saves.
-                this.DataBaseType = "SQL";
+                // A failed write reaches the caller and leaves DataBaseType as it was.
+                throw;
             }
         }
     }

@@ -111,57 +111,58 @@ namespace PelmeVan.DTO.Framework.HybridCache
             }
         }
         /// <summary>
-        /// Writes the fields back to back, with no separator, into a 256-character string. Any
-        /// unused tail stays as '\0' characters. Example: ObjectId 12, ObjectTypeId 3, level 1 and
-        /// SourceData "abc" give "123-1-1-1-1-1-1abc" followed by padding. If the text needs more
-        /// than 256 characters, CopyTo throws ArgumentException.
+        /// Writes each id followed by '|', then SourceData, into a string of 256 characters, or of
+        /// the text's length when it needs more. Any unused tail stays as '\0' characters. Example:
+        /// ObjectId 12, ObjectTypeId 3, level 1 and SourceData "abc" give
+        /// "12|3|-1|-1|-1|-1|-1|-1|abc" followed by padding.
         /// </summary>
         private static string GenerateKey(CacheDTO dto)
         {
-            return string.Create(256, dto, static (span, value) =>
+            int length = $"{dto.ObjectId}|{dto.ObjectTypeId}|{dto.ClientId}|{dto.UserId}|{dto.RoleId}|{dto.ServerId}|{dto.LoginEventLogId}|{dto.ServerConfigId}|{dto.SourceData}".Length;
+            return string.Create(Math.Max(256, length), dto, static (span, value) =>
             {
                 var localEncoding = Encoding.UTF8;
                 string converted;
 
                 // Token 1 - ObjectId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.ObjectId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ObjectId.ToString() + "|"));
                 // Each token is copied and the span is then advanced past it, so the order of the
                 // blocks is the order of the key.
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
                 // Token 2 - ObjectTypeId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.ObjectTypeId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ObjectTypeId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
                 // Token 3 - ClientId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.ClientId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ClientId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
                 // Token 6 - UserId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.UserId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.UserId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
                 // Token 7 - RoleId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.RoleId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.RoleId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
                 // Token 8 - ServerId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
                 // Token 9 - LoginEventLogId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.LoginEventLogId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.LoginEventLogId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
                 // Token 10 - ServerConfigId
-                converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerConfigId.ToString()));
+                converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerConfigId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 

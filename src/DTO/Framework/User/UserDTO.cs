@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace PelmeVan.DTO.Framework.User
 {
@@ -31,10 +32,10 @@ namespace PelmeVan.DTO.Framework.User
         private DateTime userlastsuccessloginon = DateTime.UtcNow;
         private DateTime userlastfailureattempton = DateTime.UtcNow;
         /// <summary>
-        /// Convert.ToDateTime parses this text with the current thread culture at construction. A
-        /// culture that cannot read the month name throws here, so every new UserDTO would fail.
+        /// The text is parsed with the invariant culture, so the thread culture cannot make
+        /// construction fail.
         /// </summary>
-        private DateTime userpasswordchangedon = Convert.ToDateTime("01-Jan-1899");
+        private DateTime userpasswordchangedon = Convert.ToDateTime("01-Jan-1899", CultureInfo.InvariantCulture);
         private DateTime userpreviouslogin = DateTime.UtcNow;
         private int userworkregionid = -1;
         private int imageid = -1;
@@ -62,7 +63,7 @@ namespace PelmeVan.DTO.Framework.User
         /// however the commas are spaced. For example, 1234567.891 formats as "1,234,567.89".
         /// </summary>
         private string usercurrencyformat = "#,##,###.##";
-        private string usertimeformat = "HH:MM";
+        private string usertimeformat = "HH:mm";
         /// <summary>
         /// "###0.00" always keeps two decimals and at least one integer digit. For example, 5
         /// formats as "5.00" and 1234.567 as "1234.57".
@@ -80,8 +81,8 @@ namespace PelmeVan.DTO.Framework.User
         /// against itself here, so a "from" date later than the "to" date is accepted.
         /// </summary>
         private byte userisoutofoffice = 1;
-        private DateTime useroutofofficefromdate = Convert.ToDateTime("01-Jan-1899");
-        private DateTime useroutofofficetodate = Convert.ToDateTime("01-Jan-1899");
+        private DateTime useroutofofficefromdate = Convert.ToDateTime("01-Jan-1899", CultureInfo.InvariantCulture);
+        private DateTime useroutofofficetodate = Convert.ToDateTime("01-Jan-1899", CultureInfo.InvariantCulture);
         private string useroutofofficeremarks = "NONE";
         private string useresignaturecmsid = "NONE";
         private int userimportlinktoemployee = 1;
@@ -487,12 +488,10 @@ namespace PelmeVan.DTO.Framework.User
           get { return usercreatedon; }
           set { usercreatedon = value;}
       }
-      /// <summary>
-      /// This property has only a getter, so the value can change only inside this class.
-      /// </summary>
       public int UserModifiedById
       {
           get { return usermodifiedbyid; }
+          set { usermodifiedbyid = value; }
       }
       public DateTime UserModifiedOn
       {

@@ -57,9 +57,8 @@ namespace PelmeVan.FrameWork.DTO.CommonConfig
             }
             catch (Exception)
             {
-                // Any write failure is swallowed and DataBaseType is reset to SQL, so the
-                // in-memory value can change after a failed save.
-                this.DataBaseType="SQL";
+                // A write failure reaches the caller and leaves DataBaseType as it was.
+                throw;
             }
         }
     }

@@ -127,49 +127,50 @@ namespace PelmeVan.Framework.DTO.HybridCache
         }        
         private static string GenerateKey(CacheDTO dto)
         {
-            // The key is always exactly 256 characters; any space after the written parts is left
-            // as the initial character value. If the parts together exceed 256 characters, CopyTo
-            // throws ArgumentException.
-            return string.Create(256, dto, (span, value) =>
+            // The key is 256 characters, or as long as its parts when they need more; any space
+            // after the written parts is left as the initial character value.
+            int length = $"{dto.ObjectId}|{dto.ObjectTypeId}|{dto.ClientId}|{dto.UserId}|{dto.RoleId}|{dto.ServerId}|{dto.LoginEventLogId}|{dto.ServerConfigId}|{dto.SourceData}".Length;
+            return string.Create(Math.Max(256, length), dto, (span, value) =>
             {
                 Encoding utf8 = Encoding.UTF8;
                 string part;
 
                 // The UTF-8 round trip returns the same text as ToString(). ToString() uses the
                 // current culture, which for an int only affects how the minus sign is written.
-                part = utf8.GetString(utf8.GetBytes(value.ObjectId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.ObjectId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
-                // Advancing the span after each copy makes the next part start right after the
+                // Each id is followed by '|', so ids whose digits run together cannot give the same
+                // key. Advancing the span after each copy makes the next part start right after the
                 // previous one. The write order is object, type, client, user, role, server, login
                 // event log, server config, then source data. Reordering these lines changes every
                 // generated key.
                 span = span.Slice(part.Length);
 
-                part = utf8.GetString(utf8.GetBytes(value.ObjectTypeId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.ObjectTypeId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 
-                part = utf8.GetString(utf8.GetBytes(value.ClientId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.ClientId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 
-                part = utf8.GetString(utf8.GetBytes(value.UserId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.UserId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 
-                part = utf8.GetString(utf8.GetBytes(value.RoleId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.RoleId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 
-                part = utf8.GetString(utf8.GetBytes(value.ServerId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.ServerId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 
-                part = utf8.GetString(utf8.GetBytes(value.LoginEventLogId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.LoginEventLogId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 
-                part = utf8.GetString(utf8.GetBytes(value.ServerConfigId.ToString()));
+                part = utf8.GetString(utf8.GetBytes(value.ServerConfigId.ToString() + "|"));
                 part.AsSpan().CopyTo(span);
                 span = span.Slice(part.Length);
 

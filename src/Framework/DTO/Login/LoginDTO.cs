@@ -70,7 +70,7 @@ namespace PelmeVan.Framework.DTO.Login
         /// </summary>
         private string dateformat  = "dd/MM/yyyy";
         private string currencyformat = "#,##,###.##";
-        private string timeformat = "HH:MM";
+        private string timeformat = "HH:mm";
         private string quantityformat = "###0.00";
         private string userloginname;
         private string feuri;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace PelmeVan.Framework.DTO.User
 {
@@ -77,7 +78,7 @@ namespace PelmeVan.Framework.DTO.User
         //USRHDR_PreviousPassword3
         private string userpreviouspassword3;
         //USRHDR_PasswordChangedOn
-        private DateTime userpasswordchangedon = Convert.ToDateTime("01-Jan-1899");
+        private DateTime userpasswordchangedon = Convert.ToDateTime("01-Jan-1899", CultureInfo.InvariantCulture);
         //USRHDR_PreviousLogin
         private DateTime userpreviouslogin = DateTime.UtcNow;
         //USRHDR_WorkRegionID
@@ -151,7 +152,7 @@ namespace PelmeVan.Framework.DTO.User
         //USRHDR_CurrencyFormat
         private string usercurrencyformat = "#,##,###.##";
         //USRHDR_TimeFormat
-        private string usertimeformat = "HH:MM";
+        private string usertimeformat = "HH:mm";
         //USRHDR_QuantityFormat
         private string userquantityformat = "###0.00";
         //USRHDR_MachineIP
@@ -210,9 +211,9 @@ namespace PelmeVan.Framework.DTO.User
         //USRHDR_IsOutOfOffice
         private byte userisoutofoffice = 1;
         //USRHDR_OutOfOfficeFromDate
-        private DateTime useroutofofficefromdate = Convert.ToDateTime("01-Jan-1899");
+        private DateTime useroutofofficefromdate = Convert.ToDateTime("01-Jan-1899", CultureInfo.InvariantCulture);
         //USRHDR_OutOfOfficeToDate
-        private DateTime useroutofofficetodate = Convert.ToDateTime("01-Jan-1899");
+        private DateTime useroutofofficetodate = Convert.ToDateTime("01-Jan-1899", CultureInfo.InvariantCulture);
         //USRHDR_OutOfOfficeRemarks
         private string useroutofofficeremarks = "NONE";
         //USRHDR_ESignaturecmsID
@@ -546,13 +547,10 @@ namespace PelmeVan.Framework.DTO.User
             get { return usercreatedon; }
             set { usercreatedon = value; }
         }
-        /// <summary>
-        /// Read-only from outside the class, so this value stays at its default of 0 on any
-        /// instance built by assigning properties.
-        /// </summary>
         public int UserModifiedById
         {
             get { return usermodifiedbyid; }
+            set { usermodifiedbyid = value; }
         }
         public DateTime UserModifiedOn
         {

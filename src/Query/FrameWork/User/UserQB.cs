@@ -56,7 +56,7 @@ namespace PelmeVan.Query.FrameWork.User
                   a.SHOWQRCODE as CheckUserShowQRCode,
                   a.PASSWORDCHANGEDON as UserPasswordChangedOn,
                   a.ISPARTNER as CheckIsPartner,
-                  CASE WHEN ISNULL(emp.num,0)=0 THEN 1 ELSE 0 END AS CheckIsEmployee,
+                  CASE WHEN ISNULL(emp.num,0)=0 THEN 0 ELSE 1 END AS CheckIsEmployee,
                   a.USERTYPE as UserType
                    from
                    MUser a
