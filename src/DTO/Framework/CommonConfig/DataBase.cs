@@ -46,7 +46,7 @@ namespace PelmeVan.DTO.Framework.CommonConfig
                     // values.
                     JsonConvert.PopulateObject(jsonData, this); // Populate instance properties
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     this.DataBaseType = "SQL";
                 }
@@ -61,7 +61,7 @@ namespace PelmeVan.DTO.Framework.CommonConfig
                 string jsonData = JsonConvert.SerializeObject(this, Formatting.Indented);
                 File.WriteAllText(filePath, jsonData);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // A failed write reaches the caller and leaves DataBaseType as it was.
                 throw;

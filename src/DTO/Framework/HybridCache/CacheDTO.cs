@@ -1,4 +1,3 @@
-using System.Buffers;
 using System.Text;
 using PelmeVan.DTO.Framework.Login;
 using PelmeVan.DTO.Framework.Criteria;

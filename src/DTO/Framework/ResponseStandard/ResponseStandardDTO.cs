@@ -1,4 +1,3 @@
-using System.Linq;
 using PelmeVan.DTO.Framework.Enum;
 
 namespace PelmeVan.DTO.Framework.ResponseStandard

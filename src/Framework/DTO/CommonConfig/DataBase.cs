@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using Newtonsoft.Json;
 
 namespace PelmeVan.FrameWork.DTO.CommonConfig

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using PelmeVan.FrameWork.DTO.Criteria;
 
 	namespace PelmeVan.FrameWork.DTO.Criteria
 	{

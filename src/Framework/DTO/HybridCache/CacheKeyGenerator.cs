@@ -1,9 +1,6 @@
-using PelmeVan.Framework.DTO.HybridCache;
 using PelmeVan.DTO.Framework.Criteria;
-using PelmeVan.DTO.Framework.Enum;
 using PelmeVan.DTO.Framework.Login;
 using System;
-using System.Buffers;
 using System.Text;
 using static PelmeVan.DTO.Framework.Enum.FrameworkEnumDTO;
 

@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace PelmeVan.Query.FrameWork.DbConnection
 {
     public class ConnectionQueryBuilder

@@ -1,5 +1,3 @@
-using Newtonsoft.Json;
-
 namespace Evrenia.Framework.DTO.ServerConfig
 {
     /// <summary>

@@ -1,5 +1,3 @@
-using Newtonsoft.Json;
-
 namespace Evrenia.FrameworkDAL.DTO.ServerConfig
 {
     /// <summary>
