@@ -1,6 +1,7 @@
 using System.Text;
 using PelmeVan.DTO.Framework.Login;
 using PelmeVan.DTO.Framework.Criteria;
+using PelmeVan.GB5Constant;
 using System;
 
 namespace PelmeVan.DTO.Framework.HybridCache
@@ -48,10 +49,10 @@ namespace PelmeVan.DTO.Framework.HybridCache
             {
                 // Returns before anything else runs, so ObjectId and SourceData do not affect a
                 // level-0 key.
-                if (CachingKeyLevel == 0) { return "Null"; }
+                if (CachingKeyLevel == Constant.CacheKeyLevel.NotRequired) { return "Null"; }
                 // Setting these to -1 repeats the defaults. Any level outside 0 to 6 also leaves
                 // every id at -1, so its key matches a level-1 key.
-                if (CachingKeyLevel == 1)
+                if (CachingKeyLevel == Constant.CacheKeyLevel.Overall)
                 {
                     cacheDTO.ServerId = -1;
                     cacheDTO.ClientId = -1;
@@ -61,12 +62,12 @@ namespace PelmeVan.DTO.Framework.HybridCache
                     cacheDTO.LoginEventLogId = -1;
                 }
 
-                if (CachingKeyLevel == 2)
+                if (CachingKeyLevel == Constant.CacheKeyLevel.DBServer)
                 {
                     cacheDTO.ServerId = LoginDTO.ServerId;
                 }
 
-                if (CachingKeyLevel == 3)
+                if (CachingKeyLevel == Constant.CacheKeyLevel.ClientLevel)
                 {
                     cacheDTO.ServerId = LoginDTO.ServerId;
                     cacheDTO.ServerConfigId = LoginDTO.ServerConfigId;
@@ -74,7 +75,7 @@ namespace PelmeVan.DTO.Framework.HybridCache
                 }
 
                 // Levels 4 and 5 differ only by UserId.
-                if (CachingKeyLevel == 4)
+                if (CachingKeyLevel == Constant.CacheKeyLevel.RoleLevel)
                 {
                     cacheDTO.ServerId = LoginDTO.ServerId;
                     cacheDTO.ClientId = LoginDTO.ClientId;
@@ -82,7 +83,7 @@ namespace PelmeVan.DTO.Framework.HybridCache
                     cacheDTO.RoleId = LoginDTO.RoleId;
                 }
 
-                if (CachingKeyLevel == 5)
+                if (CachingKeyLevel == Constant.CacheKeyLevel.UserLevel)
                 {
                     cacheDTO.ServerId = LoginDTO.ServerId;
                     cacheDTO.ClientId = LoginDTO.ClientId;
@@ -92,7 +93,7 @@ namespace PelmeVan.DTO.Framework.HybridCache
                 }
 
                 // Session scope keeps only LoginEventLogId, so ServerId and the other ids stay -1.
-                if (CachingKeyLevel == 6)
+                if (CachingKeyLevel == Constant.CacheKeyLevel.SessionLevel)
                 {
                     cacheDTO.LoginEventLogId = LoginDTO.LoginEventLogId;
                 }
@@ -140,32 +141,32 @@ namespace PelmeVan.DTO.Framework.HybridCache
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
-                // Token 6 - UserId
+                // Token 4 - UserId
                 converted = localEncoding.GetString(localEncoding.GetBytes(value.UserId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
-                // Token 7 - RoleId
+                // Token 5 - RoleId
                 converted = localEncoding.GetString(localEncoding.GetBytes(value.RoleId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
-                // Token 8 - ServerId
+                // Token 6 - ServerId
                 converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
-                // Token 9 - LoginEventLogId
+                // Token 7 - LoginEventLogId
                 converted = localEncoding.GetString(localEncoding.GetBytes(value.LoginEventLogId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
-                // Token 10 - ServerConfigId
+                // Token 8 - ServerConfigId
                 converted = localEncoding.GetString(localEncoding.GetBytes(value.ServerConfigId.ToString() + "|"));
                 converted.AsSpan().CopyTo(span);
                 span = span.Slice(converted.Length);
 
-                // Token 11 - SourceData
+                // Token 9 - SourceData
                 converted = localEncoding.GetString(localEncoding.GetBytes(value.SourceData));
                 converted.AsSpan().CopyTo(span);
             });
