@@ -13,7 +13,7 @@ namespace PelmeVan.Framework.DTO.HybridCache
     /// </summary>
     public class CacheDTO
     {
-        #region Memeber initialization
+        #region Member initialization
         private int serverid = -1;
         private int clientid = -1;
         private int serverconfigid = -1;
@@ -23,7 +23,7 @@ namespace PelmeVan.Framework.DTO.HybridCache
         private int objectid = -1;
         private int objecttypeid = -1;
         private string sourcedata = string.Empty;
-        #endregion Memeber initialization
+        #endregion Member initialization
         #region Properties
         public int ServerId { get { return serverid; } set { serverid = value; } }
         public int ClientId { get { return clientid; } set { clientid = value; } }
