@@ -71,7 +71,7 @@ namespace PelmeVan.DTO.Framework.Logging
         /// Writes the time, level, user code and message as one line to FileName in FolderPath:
         /// appended, or replacing the file's content when IsOverWrite is set.
         /// </summary>
-        public void Write(string Message, PelmeVan.DTO.Framework.Enum.FrameworkEnumDTO.LogLevel LogLevel, PelmeVan.DTO.Framework.Login.LoginDTO LoginDTO)
+        public void Write(string Message, FrameworkEnumDTO.LogLevel LogLevel, LoginDTO LoginDTO)
         {
             this.LogText = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + " " + LogLevel + " " + LoginDTO.UserCode + " " + Message;
             string path = Path.Combine(this.FolderPath, this.FileName);
