@@ -36,7 +36,7 @@ namespace PelmeVan.DTO.Framework.ServerConfig
         private string uniquedetails; private string applicationusercode; private string applicationuserpassword; 
          #endregion
 
-        #region Propeties
+        #region Properties
 
         public int ServerConfigId
         {

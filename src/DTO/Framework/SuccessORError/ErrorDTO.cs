@@ -17,7 +17,7 @@ namespace PelmeVan.DTO.Framework.SuccessORError
         private string errornumber;
         #endregion
 
-        #region Propeties
+        #region Properties
 
         public string Body
         {

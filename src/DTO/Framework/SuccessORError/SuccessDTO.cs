@@ -23,7 +23,7 @@ namespace PelmeVan.DTO.Framework.SuccessORError
 
         #endregion
 
-        #region Propeties
+        #region Properties
 
         public int Id
         {

@@ -134,7 +134,7 @@ namespace PelmeVan.DTO.Framework.User
 
         }
 
-        #region  Proirity Columns:Source Table frm_cor_user:Begins...
+        #region  Priority Columns:Source Table frm_cor_user:Begins...
 
         /// <summary>
         /// Fields below have no initialiser, so strings start null and numbers start at zero.
@@ -212,8 +212,8 @@ namespace PelmeVan.DTO.Framework.User
 
         #endregion
 
-        #region Proirity Propeties:Source Table frm_cor_user:Begins...
-        #region Proirity Columns:Source Table frm_cor_user:Begins...
+        #region Priority Properties:Source Table frm_cor_user:Begins...
+        #region Priority Columns:Source Table frm_cor_user:Begins...
         public int UserId
         {
             get { return userid; }
