@@ -1,7 +1,7 @@
 namespace PelmeVan.DTO.Framework.AutoDB
 {
     /// <summary>
-    /// A read-only listing row for one database connection on a server.
+    /// A listing row for one database connection on a server.
     /// </summary>
     public class DatabaseListDTO
     {
